@@ -1,0 +1,79 @@
+/*
+ * Holds the mutable state of one collection run. The constructor gives every field a starting
+ * value, so lists begin empty instead of null and paging starts at 1. Callers read and write the
+ * properties directly, while SetData swaps results and logs together and stamps the change time.
+ */
+using System;
+using System.Collections.Generic;
+
+namespace Obsalin
+{
+    public class AppSession
+    {
+        public string Code { get; set; }
+        public string Name { get; set; }
+        public string LastProcess { get; set; }
+        public string SearchKeyword { get; set; }
+        public string Category { get; set; }
+        public int TargetLimit { get; set; }
+
+        public bool IsDebug { get; set; }
+        public bool IsLoadImage { get; set; }
+        public int Page { get; set; }
+        public int ScrollKe { get; set; }
+        public bool IsProcessing { get; set; }
+        public bool IsStopScroll { get; set; }
+
+        public AppSettings Cfg { get; set; }
+        public List<LeadTarget> Targets { get; set; }
+        public List<Lead> Results { get; set; }
+        public List<Log> Logs { get; set; }
+        public List<string> ListIds { get; set; }
+        public List<string> ListIdsStr { get; set; }
+        public int JmlInsert { get; set; }
+        public int JmlUpdate { get; set; }
+        public int JmlIgnored { get; set; }
+        public DateTime LastUpdate { get; set; }
+
+        /// <summary>
+        /// Cfg is stored as given without a null check; TargetLimit starts at 10.
+        /// </summary>
+        public AppSession(string code, string name, AppSettings cfg)
+        {
+            Code = code;
+            Name = name;
+            LastProcess = "";
+            SearchKeyword = "";
+            Category = "";
+            TargetLimit = 10;
+            IsDebug = false;
+            IsLoadImage = false;
+            Page = 1;
+            ScrollKe = 1;
+            IsProcessing = false;
+            IsStopScroll = false;
+            Cfg = cfg;
+            Targets = new List<LeadTarget>();
+            Results = new List<Lead>();
+            Logs = new List<Log>();
+            ListIds = new List<string>();
+            ListIdsStr = new List<string>();
+            JmlInsert = 0;
+            JmlUpdate = 0;
+            JmlIgnored = 0;
+            LastUpdate = DateTime.UtcNow;
+        }
+
+        /// <summary>
+        /// The given lists are stored by reference, so later changes by the caller show in the
+        /// session; null is accepted unchecked.
+        /// </summary>
+        public void SetData(List<Lead> results, List<Log> logs)
+        {
+            Results = results;
+            Logs = logs;
+            // UTC, as in the constructor, so both stamps compare on one clock.
+            LastUpdate = DateTime.UtcNow;
+        }
+    }
+}

@@ -1,0 +1,7 @@
+namespace Obsalin
+{
+    public class ChinayelloComUser
+    {
+        public ChinayelloComUserData data { get; set; }
+    }
+}
