@@ -142,7 +142,6 @@ namespace Obsalin
             string filter = "Các số phổ biến";
             try
             {
-                FilterPhoneInitial.Text = FilterPhoneInitial.Text.Replace("，", "");
                 Session.Cfg.FilterPhoneInitial = FilterPhoneInitial.Text;
                 if (!String.IsNullOrEmpty(PhoneFormat.Text) && !String.IsNullOrEmpty(FilterPhoneInitial.Text))
                 {

@@ -66,7 +66,7 @@ namespace Obsalin.Tests
         }
 
         [Fact]
-        public void EditingInitials_FollowsBoxWithoutFullWidthCommas()
+        public void EditingInitials_SplitsOnFullWidthCommas()
         {
             var session = new AppSession("code", "name", new AppSettings { PhoneFormat = "090xxxxxxxx" });
             using (var form = Open(session))
@@ -75,9 +75,9 @@ namespace Obsalin.Tests
                 var info = Get<Label>(form, "FilterPhoneInitialInfo");
 
                 initials.Text = "3，5";
-                Assert.Equal("35", initials.Text);
-                Assert.Equal("35", session.Cfg.FilterPhoneInitial);
-                Assert.Equal("9035xx，" + Texts.PhoneInitial, info.Text);
+                Assert.Equal("3，5", initials.Text);
+                Assert.Equal("3，5", session.Cfg.FilterPhoneInitial);
+                Assert.Equal("903xx，905xx，" + Texts.PhoneInitial, info.Text);
 
                 initials.Text = "";
                 Assert.Equal("", session.Cfg.FilterPhoneInitial);
