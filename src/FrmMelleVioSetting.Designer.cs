@@ -48,7 +48,7 @@ namespace Obsalin
             Controls.Add(Tab1);
             ClientSize = new Size(610, 460);
 
-            Load += FrmChinayelloComSetting_Load;
+            Load += FrmMelleVioSetting_Load;
             PhoneFormat.SelectedIndexChanged += PhoneFormat_SelectedIndexChanged;
             FilterPhoneInitial.TextChanged += FilterPhoneInitial_TextChanged;
             IsSaveOnlyHasPhone.CheckedChanged += IsSaveOnlyHasPhone_CheckedChanged;

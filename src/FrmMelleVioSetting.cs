@@ -66,7 +66,7 @@ namespace Obsalin
             if (SdhInit) SetFilterPhoneInitial();
         }
 
-        private void FrmChinayelloComSetting_Load(object sender, EventArgs e)
+        private void FrmMelleVioSetting_Load(object sender, EventArgs e)
         {
             SetCfg(Session.Cfg);
             SdhInit = true;
